@@ -1,0 +1,6 @@
+using Ixvera.Proglibs.Ipc2;
+
+internal struct Defines
+{
+	public const string ModuleName = "PRINTQUALITYSETTINGS";
+}
