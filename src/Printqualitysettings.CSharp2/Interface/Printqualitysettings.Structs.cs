@@ -70,7 +70,7 @@ public class ProfileId
 			if (Name != null)
 			{
 				builder.Append("; name=");
-				builder.Append(Name.ToString());
+				builder.Append(Name);
 			}
 			else
 			{
@@ -78,7 +78,7 @@ public class ProfileId
 			}
 
 			builder.Append("; profile_class=");
-			builder.Append((ProfileClass).ToString());
+			builder.Append(ProfileClass.ToString());
 		return builder.ToString();
 	}
 };
