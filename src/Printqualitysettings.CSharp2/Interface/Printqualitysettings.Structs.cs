@@ -1,5 +1,4 @@
 using System.Text;
-using Ixvera.Proglibs.Ipc2;
 
 namespace Ixvera.IFace.Printqualitysettings
 {
